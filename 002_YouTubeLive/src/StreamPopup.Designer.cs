@@ -45,6 +45,9 @@ namespace YouTubeLive
             this.pictureBox1.MouseEnter -= new System.EventHandler(this.pictureBox1_MouseEnter);
             this.cbBackupServer.MouseEnter -= new System.EventHandler(this.cbBackupServer_MouseEnter);
             this.cbBackupServer.MouseLeave -= new System.EventHandler(this.cbBackupServer_MouseLeave);
+            this.txtTitle.Leave -= new System.EventHandler(this.txtTitle_Leave);
+            this.txtDescription.Leave -= new System.EventHandler(this.txtDescription_Leave);
+            this.txtTags.Leave -= new System.EventHandler(this.txtTags_Leave);
             LocalizerFunction = null;
 
             if (disposing && (components != null))
@@ -427,6 +430,7 @@ namespace YouTubeLive
             this.txtTags.ReadOnly = false;
             this.txtTags.Size = new System.Drawing.Size(213, 20);
             this.txtTags.TabIndex = 7;
+            this.txtTags.Leave += new System.EventHandler(this.txtTags_Leave);
             // 
             // lblTags
             // 
@@ -448,6 +452,7 @@ namespace YouTubeLive
             this.txtDescription.ReadOnly = false;
             this.txtDescription.Size = new System.Drawing.Size(213, 20);
             this.txtDescription.TabIndex = 5;
+            this.txtDescription.Leave += new System.EventHandler(this.txtDescription_Leave);
             // 
             // lblDescription
             // 
@@ -469,6 +474,7 @@ namespace YouTubeLive
             this.txtTitle.ReadOnly = false;
             this.txtTitle.Size = new System.Drawing.Size(213, 20);
             this.txtTitle.TabIndex = 3;
+            this.txtTitle.Leave += new System.EventHandler(this.txtTitle_Leave);
             // 
             // lblTitle
             // 
