@@ -4,7 +4,6 @@
  */
 using System.Linq;
 using System.Net;
-using System.Text.RegularExpressions;
 using Google.Apis.Youtube.v3;
 using GoogleServicesAPI.YouTube;
 using Xunit;
@@ -18,8 +17,7 @@ namespace Tests
         public void AuthorizeTakesAnIssuedCodeOnce()
         {
             YouTubeClient client = new YouTubeClient(StreamPopup.mClientId, StreamPopup.mClientSecret) { AccountsServer = TestHelpers.Server };
-            string page = new WebClient().DownloadString(TestHelpers.SignInUrl(TestHelpers.Server) + "&login_hint=streamer");
-            string code = Regex.Match(page, "code=(\\w+)").Groups[1].Value;
+            string code = TestHelpers.IssuedCode("streamer");
 
             Assert.True(client.Authorize(code));
             Assert.False(client.Authorize(code));

@@ -29,9 +29,17 @@ namespace Tests
         public static YouTubeClient SignedIn(string user)
         {
             YouTubeClient client = new YouTubeClient(StreamPopup.mClientId, StreamPopup.mClientSecret) { AccountsServer = Server, ApiServer = Server };
-            string page = new WebClient().DownloadString(SignInUrl(Server) + "&login_hint=" + user);
-            Assert.True(client.Authorize(Regex.Match(page, "code=(\\w+)").Groups[1].Value));
+            Assert.True(client.Authorize(IssuedCode(user)));
             return client;
+        }
+
+        /// <summary>
+        /// The code that the stand-in server's sign-in page issues for the user.
+        /// </summary>
+        public static string IssuedCode(string user)
+        {
+            string page = new WebClient().DownloadString(SignInUrl(Server) + "&login_hint=" + user);
+            return Regex.Match(page, "code=(\\w+)").Groups[1].Value;
         }
 
         public static int FreePort()
