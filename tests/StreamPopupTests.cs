@@ -16,11 +16,11 @@ namespace Tests
 {
     public class StreamPopupTests
     {
-        private static StreamPopup Popup()
+        private static StreamPopup Popup(string privacy = "1")
         {
             return new StreamPopup(TestHelpers.SignedIn("streamer"), new Channel(new Dictionary<string, string>
             {
-                { "StreamChannel", "Friday Night Stream" }, { "description", "From the host" }, { "privacy", "1" },
+                { "StreamChannel", "Friday Night Stream" }, { "description", "From the host" }, { "privacy", privacy },
                 { "channel_category", "24" }, { "tags", "live,example" }, { "useBackupServer", "true" }
             }));
         }
@@ -55,6 +55,12 @@ namespace Tests
                         popup.AllowEmbed, popup.EnableDvr, popup.RecordFromStart, popup.UseBackupServer });
                 Assert.False(Control<TextBox>(popup, "txtTitle").ReadOnly);
             }
+            // A saved privacy that is no combo position falls back to the first, and the other
+            // defaults still apply.
+            foreach (string privacy in new[] { "", "7" })
+                using (StreamPopup popup = Popup(privacy))
+                    Assert.Equal(new object[] { "0", "24", "live,example", 3.0, 0.0, true, true },
+                        new object[] { popup.Privacy, popup.Category, popup.Tags, popup.DurationHour, popup.DurationMin, popup.RecordFromStart, popup.UseBackupServer });
         }
 
         [Fact]

@@ -383,11 +383,13 @@ namespace YouTubeLive
                 {
                     
                     // The defaults come from the channel's saved RTMP settings. privacy is read as
-                    // a combo index and useBackupServer as a Boolean, so a value that fails to
-                    // convert ends the block early and leaves the remaining fields as they were.
+                    // a combo index, and one that is missing, not a number or out of range selects
+                    // the first entry. useBackupServer is read as a Boolean, and a value that fails
+                    // to convert leaves the box as it was.
                     txtTitle.Text = channel.StreamChannel;
                     txtDescription.Text = channel.GetRtmpConfig("description");
-                    cboPrivacy.SelectedIndex = Convert.ToInt32(channel.GetRtmpConfig("privacy"));
+                    int privacy;
+                    cboPrivacy.SelectedIndex = int.TryParse(channel.GetRtmpConfig("privacy"), out privacy) && privacy >= 0 && privacy < cboPrivacy.Items.Count ? privacy : 0;
                     cboCategory.SelectedValue = channel.GetRtmpConfig("channel_category");
                     txtTags.Text = channel.GetRtmpConfig("tags");
                     // The default duration is 3 hours 0 minutes; index 3 is the "03" item.

@@ -49,8 +49,8 @@ namespace YouTubeLive
         private void oAuth2_Load(object sender, System.EventArgs e)
         {
             // The entry URL must already contain a query string, since the hint is joined with
-            // '&'; the user name is appended as given.
-            Url = _entryUrl + "&login_hint=" + mTxtusername;
+            // '&'; the user name is escaped for the query.
+            Url = _entryUrl + "&login_hint=" + System.Uri.EscapeDataString(mTxtusername);
         }
 
         protected override void OnTitleChange(Overlay o, string title)
