@@ -9,6 +9,7 @@ using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
+using GoogleServicesAPI;
 using GoogleServicesAPI.YouTube;
 using Xunit;
 using YouTubeLive;
@@ -23,7 +24,7 @@ namespace Tests
 
         public static string SignInUrl(string server)
         {
-            return server + "/o/oauth2/auth?client_id=" + StreamPopup.mClientId + "&redirect_uri=urn:ietf:wg:oauth:2.0:oob&response_type=code&scope=youtube";
+            return server + "/o/oauth2/auth?client_id=" + StreamPopup.mClientId + "&redirect_uri=" + GoogleAuth.RedirectUri + "&response_type=code&scope=youtube";
         }
 
         public static YouTubeClient SignedIn(string user)
