@@ -113,7 +113,7 @@ namespace YouTubeLive
         /// </summary>
         public string Category
         {
-            get { return Convert.ToString(cboCategory.SelectedValue.ToString()); }
+            get { return cboCategory.SelectedValue.ToString(); }
         }
 
         /// <summary>
@@ -123,12 +123,12 @@ namespace YouTubeLive
         /// </summary>
         public double DurationHour
         {
-            get { return Convert.ToDouble(cboDurationHr.SelectedIndex.ToString()); }
+            get { return cboDurationHr.SelectedIndex; }
         }
 
         public double DurationMin
         {
-            get { return Convert.ToDouble(cboDurationMin.SelectedIndex.ToString()); }
+            get { return cboDurationMin.SelectedIndex; }
         }
 
         public bool AllowEmbed

@@ -30,9 +30,7 @@ namespace YouTubeLive
 
         private void cBalloonTip_Resize(object sender, EventArgs e)
         {
-            int width = cBalloonTip.Width;
-            int height = cBalloonTip.Height;
-            ClientSize = new Size(width, height);
+            ClientSize = new Size(cBalloonTip.Width, cBalloonTip.Height);
         }
         
     }

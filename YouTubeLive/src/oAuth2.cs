@@ -4,7 +4,6 @@
  * Authorize, and "access_denied" cancels. Load failures also close with OK, so callers must check
  * Error as well as DialogResult.
  */
-using GoogleServicesAPI;
 using GoogleServicesAPI.YouTube;
 using XSplit.ControlLibrary;
 using System.ComponentModel;
@@ -60,9 +59,8 @@ namespace YouTubeLive
                 // Takes the text between the first and second '=', so the title "Success code=abc"
                 // yields "abc".
                 code = title.Split('=')[1];
-                // The client must be a GoogleAuth or the cast throws; a failed Authorize still
-                // closes with OK, leaving only mError to report it.
-                if (!((GoogleAuth)_ytClient).Authorize(code))
+                // A failed Authorize still closes with OK, leaving only mError to report it.
+                if (!_ytClient.Authorize(code))
                     mError = "There was an error in authenticating with the server. You may not have access to YouTube Live.";
                 DialogResult = DialogResult.OK;
                 CloseAsync();
