@@ -1,5 +1,5 @@
 /*
- * J2, J4, J5: the sign-in form against the stand-in server, the end-broadcast prompt and the
+ * The sign-in form against the stand-in server, the end-broadcast prompt and the
  * encoding-settings balloon, each run as the host runs it.
  */
 using System.Drawing;

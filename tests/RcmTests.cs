@@ -1,5 +1,5 @@
 /*
- * J1: the RCM enums hold the values that their comments give.
+ * The RCM enums hold the values that their comments give.
  */
 using RCM;
 using Xunit;

@@ -1,5 +1,5 @@
 /*
- * J3: the event list, the new event's defaults, an existing broadcast shown read-only, the checks
+ * The event list, the new event's defaults, an existing broadcast shown read-only, the checks
  * on the fields and the duration rule of StreamPopup, over the stand-in server's broadcasts.
  */
 using System;
